@@ -43,12 +43,11 @@ namespace ktutlLib {
             if ((m_ConnectionPoint == null)) {
                 return;
             }
-            if ((m_aEventSinkHelpers != null)) {
-                foreach (_DktutlEvents_SinkHelper sinkHelper in m_aEventSinkHelpers) {
-                    m_ConnectionPoint.Unadvise(sinkHelper.m_dwCookie);
-                }
-                m_aEventSinkHelpers.Clear();
+            // Init creates the helper list right after it sets the connection point.
+            foreach (_DktutlEvents_SinkHelper sinkHelper in m_aEventSinkHelpers) {
+                m_ConnectionPoint.Unadvise(sinkHelper.m_dwCookie);
             }
+            m_aEventSinkHelpers.Clear();
             System.Runtime.InteropServices.Marshal.ReleaseComObject(m_ConnectionPoint);
             m_ConnectionPoint = null;
         }
