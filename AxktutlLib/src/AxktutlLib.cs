@@ -3,7 +3,7 @@
  * and call it like a .NET control. Axktutl keeps the control's dispatch interface in ocx, which
  * AttachInterfaces fills once the host has created the control. Every public method first checks
  * ocx and throws InvalidActiveXStateException while it is null; otherwise it forwards its
- * arguments in order and casts the reply. CreateSink then joins an AxktutlEventMulticaster to the
+ * arguments in order and returns the reply. CreateSink then joins an AxktutlEventMulticaster to the
  * control's event connection point, and DetachSink releases that connection. Nothing here parses
  * or validates the returned strings, so callers get exactly what the control hands back.
  */
@@ -71,10 +71,7 @@ namespace AxktutlLib
 			{
 				throw new AxHost.InvalidActiveXStateException("Metodo1", AxHost.ActiveXInvokeKind.MethodInvoke);
 			}
-			System.Int32 ret; 
-    
-			ret = (System.Int32)ocx.Metodo1(param1, param2, param3);
-			return ret;
+			return ocx.Metodo1(param1, param2, param3);
 		}
     
 		/// <summary>
@@ -86,10 +83,7 @@ namespace AxktutlLib
 			{
 				throw new AxHost.InvalidActiveXStateException("CpuId", AxHost.ActiveXInvokeKind.MethodInvoke);
 			}
-			System.String ret; 
-    
-			ret = (System.String)ocx.CpuId();
-			return ret;
+			return ocx.CpuId();
 		}
     
 		/// <summary>
@@ -102,10 +96,7 @@ namespace AxktutlLib
 			{
 				throw new AxHost.InvalidActiveXStateException("I_Settori", AxHost.ActiveXInvokeKind.MethodInvoke);
 			}
-			System.String ret; 
-    
-			ret = (System.String)ocx.I_Settori(infoAgg, pwd, pathDB);
-			return ret;
+			return ocx.I_Settori(infoAgg, pwd, pathDB);
 		}
     
 		/// <summary>
@@ -118,10 +109,7 @@ namespace AxktutlLib
 			{
 				throw new AxHost.InvalidActiveXStateException("I_CategLav", AxHost.ActiveXInvokeKind.MethodInvoke);
 			}
-			System.String ret; 
-    
-			ret = (System.String)ocx.I_CategLav(infoAgg, pwd, pathDB, idSettore);
-			return ret;
+			return ocx.I_CategLav(infoAgg, pwd, pathDB, idSettore);
 		}
     
 		public virtual System.String I_ElencoAccordi(System.String infoAgg, System.String pwd, System.String pathDB, System.Int32 codCateg) 
@@ -130,10 +118,7 @@ namespace AxktutlLib
 			{
 				throw new AxHost.InvalidActiveXStateException("I_ElencoAccordi", AxHost.ActiveXInvokeKind.MethodInvoke);
 			}
-			System.String ret; 
-    
-			ret = (System.String)ocx.I_ElencoAccordi(infoAgg, pwd, pathDB, codCateg);
-			return ret;
+			return ocx.I_ElencoAccordi(infoAgg, pwd, pathDB, codCateg);
 		}
     
 		/// <summary>
@@ -146,10 +131,7 @@ namespace AxktutlLib
 			{
 				throw new AxHost.InvalidActiveXStateException("I_ElencoAccordi1", AxHost.ActiveXInvokeKind.MethodInvoke);
 			}
-			System.String ret; 
-    
-			ret = (System.String)ocx.I_ElencoAccordi1(infoAgg, pwd, pathDB, codFile);
-			return ret;
+			return ocx.I_ElencoAccordi1(infoAgg, pwd, pathDB, codFile);
 		}
     
 		public virtual System.String I_TipiFileDat(System.String infoAgg, System.String pwd, System.String pathDB) 
@@ -158,10 +140,7 @@ namespace AxktutlLib
 			{
 				throw new AxHost.InvalidActiveXStateException("I_TipiFileDat", AxHost.ActiveXInvokeKind.MethodInvoke);
 			}
-			System.String ret; 
-    
-			ret = (System.String)ocx.I_TipiFileDat(infoAgg, pwd, pathDB);
-			return ret;
+			return ocx.I_TipiFileDat(infoAgg, pwd, pathDB);
 		}
     
 		public virtual System.String I_InfoAccordo(System.String infoAgg, System.String pwd, System.String pathDB, System.Int32 codDoc) 
@@ -170,10 +149,7 @@ namespace AxktutlLib
 			{
 				throw new AxHost.InvalidActiveXStateException("I_InfoAccordo", AxHost.ActiveXInvokeKind.MethodInvoke);
 			}
-			System.String ret; 
-    
-			ret = (System.String)ocx.I_InfoAccordo(infoAgg, pwd, pathDB, codDoc);
-			return ret;
+			return ocx.I_InfoAccordo(infoAgg, pwd, pathDB, codDoc);
 		}
     
 		public virtual System.String I_SommarioTestoAccordo(System.String infoAgg, System.String pwd, System.String pathDB, System.Int32 codDoc) 
@@ -182,10 +158,7 @@ namespace AxktutlLib
 			{
 				throw new AxHost.InvalidActiveXStateException("I_SommarioTestoAccordo", AxHost.ActiveXInvokeKind.MethodInvoke);
 			}
-			System.String ret; 
-    
-			ret = (System.String)ocx.I_SommarioTestoAccordo(infoAgg, pwd, pathDB, codDoc);
-			return ret;
+			return ocx.I_SommarioTestoAccordo(infoAgg, pwd, pathDB, codDoc);
 		}
     
 		public virtual System.String I_InfoPerRecuperoTestoAccordo(System.String infoAgg, System.String pwd, System.String pathDB, System.Int32 codDoc) 
@@ -194,10 +167,7 @@ namespace AxktutlLib
 			{
 				throw new AxHost.InvalidActiveXStateException("I_InfoPerRecuperoTestoAccordo", AxHost.ActiveXInvokeKind.MethodInvoke);
 			}
-			System.String ret; 
-    
-			ret = (System.String)ocx.I_InfoPerRecuperoTestoAccordo(infoAgg, pwd, pathDB, codDoc);
-			return ret;
+			return ocx.I_InfoPerRecuperoTestoAccordo(infoAgg, pwd, pathDB, codDoc);
 		}
     
 		public virtual System.String I_DatiRetribuzione(System.String infoAgg, System.String pwd, System.String pathDB, System.Int32 codCategLav) 
@@ -206,10 +176,7 @@ namespace AxktutlLib
 			{
 				throw new AxHost.InvalidActiveXStateException("I_DatiRetribuzione", AxHost.ActiveXInvokeKind.MethodInvoke);
 			}
-			System.String ret; 
-    
-			ret = (System.String)ocx.I_DatiRetribuzione(infoAgg, pwd, pathDB, codCategLav);
-			return ret;
+			return ocx.I_DatiRetribuzione(infoAgg, pwd, pathDB, codCategLav);
 		}
     
 		public virtual System.String I_DatiSintesiIstituti(System.String infoAgg, System.String pwd, System.String pathDB, System.Int32 codCategLav) 
@@ -218,10 +185,7 @@ namespace AxktutlLib
 			{
 				throw new AxHost.InvalidActiveXStateException("I_DatiSintesiIstituti", AxHost.ActiveXInvokeKind.MethodInvoke);
 			}
-			System.String ret; 
-    
-			ret = (System.String)ocx.I_DatiSintesiIstituti(infoAgg, pwd, pathDB, codCategLav);
-			return ret;
+			return ocx.I_DatiSintesiIstituti(infoAgg, pwd, pathDB, codCategLav);
 		}
     
 		public virtual System.String I_Istituti(System.String infoAgg, System.String pwd, System.String pathDB) 
@@ -230,10 +194,7 @@ namespace AxktutlLib
 			{
 				throw new AxHost.InvalidActiveXStateException("I_Istituti", AxHost.ActiveXInvokeKind.MethodInvoke);
 			}
-			System.String ret; 
-    
-			ret = (System.String)ocx.I_Istituti(infoAgg, pwd, pathDB);
-			return ret;
+			return ocx.I_Istituti(infoAgg, pwd, pathDB);
 		}
     
 		public virtual System.String I_Livelli(System.String infoAgg, System.String pwd, System.String pathDB) 
@@ -242,10 +203,7 @@ namespace AxktutlLib
 			{
 				throw new AxHost.InvalidActiveXStateException("I_Livelli", AxHost.ActiveXInvokeKind.MethodInvoke);
 			}
-			System.String ret; 
-    
-			ret = (System.String)ocx.I_Livelli(infoAgg, pwd, pathDB);
-			return ret;
+			return ocx.I_Livelli(infoAgg, pwd, pathDB);
 		}
     
 		public virtual System.String I_InfoCategLav(System.String infoAgg, System.String pwd, System.String pathDB, System.Int32 codCategLav) 
@@ -254,10 +212,7 @@ namespace AxktutlLib
 			{
 				throw new AxHost.InvalidActiveXStateException("I_InfoCategLav", AxHost.ActiveXInvokeKind.MethodInvoke);
 			}
-			System.String ret; 
-    
-			ret = (System.String)ocx.I_InfoCategLav(infoAgg, pwd, pathDB, codCategLav);
-			return ret;
+			return ocx.I_InfoCategLav(infoAgg, pwd, pathDB, codCategLav);
 		}
     
 		/// <summary>
@@ -270,10 +225,7 @@ namespace AxktutlLib
 			{
 				throw new AxHost.InvalidActiveXStateException("I_CoeffRivalutazTFR", AxHost.ActiveXInvokeKind.MethodInvoke);
 			}
-			System.String ret; 
-    
-			ret = (System.String)ocx.I_CoeffRivalutazTFR(infoAgg, pwd, pathDB, annoMese_inizio, annoMese_fine);
-			return ret;
+			return ocx.I_CoeffRivalutazTFR(infoAgg, pwd, pathDB, annoMese_inizio, annoMese_fine);
 		}
     
 		public virtual System.String I_TassiInteresseLegale(System.String infoAgg, System.String pwd, System.String pathDB) 
@@ -282,10 +234,7 @@ namespace AxktutlLib
 			{
 				throw new AxHost.InvalidActiveXStateException("I_TassiInteresseLegale", AxHost.ActiveXInvokeKind.MethodInvoke);
 			}
-			System.String ret; 
-    
-			ret = (System.String)ocx.I_TassiInteresseLegale(infoAgg, pwd, pathDB);
-			return ret;
+			return ocx.I_TassiInteresseLegale(infoAgg, pwd, pathDB);
 		}
     
 		/// <summary>
@@ -298,10 +247,7 @@ namespace AxktutlLib
 			{
 				throw new AxHost.InvalidActiveXStateException("I_IndiciIstat", AxHost.ActiveXInvokeKind.MethodInvoke);
 			}
-			System.String ret; 
-    
-			ret = (System.String)ocx.I_IndiciIstat(infoAgg, pwd, pathDB, anno);
-			return ret;
+			return ocx.I_IndiciIstat(infoAgg, pwd, pathDB, anno);
 		}
     
 		public virtual System.String I_CoefficientiRaccordo(System.String infoAgg, System.String pwd, System.String pathDB) 
@@ -310,10 +256,7 @@ namespace AxktutlLib
 			{
 				throw new AxHost.InvalidActiveXStateException("I_CoefficientiRaccordo", AxHost.ActiveXInvokeKind.MethodInvoke);
 			}
-			System.String ret; 
-    
-			ret = (System.String)ocx.I_CoefficientiRaccordo(infoAgg, pwd, pathDB);
-			return ret;
+			return ocx.I_CoefficientiRaccordo(infoAgg, pwd, pathDB);
 		}
     
 		/// <summary>
@@ -325,10 +268,7 @@ namespace AxktutlLib
 			{
 				throw new AxHost.InvalidActiveXStateException("I_DatiIRPEF", AxHost.ActiveXInvokeKind.MethodInvoke);
 			}
-			System.String ret; 
-    
-			ret = (System.String)ocx.I_DatiIRPEF(infoAgg, pwd, pathDB, dal, al);
-			return ret;
+			return ocx.I_DatiIRPEF(infoAgg, pwd, pathDB, dal, al);
 		}
     
 		/// <summary>
@@ -340,10 +280,7 @@ namespace AxktutlLib
 			{
 				throw new AxHost.InvalidActiveXStateException("I_Generico", AxHost.ActiveXInvokeKind.MethodInvoke);
 			}
-			System.String ret; 
-    
-			ret = (System.String)ocx.I_Generico(infoAgg, pwd, pathDB, query);
-			return ret;
+			return ocx.I_Generico(infoAgg, pwd, pathDB, query);
 		}
     
 		/// <summary>
@@ -355,10 +292,7 @@ namespace AxktutlLib
 			{
 				throw new AxHost.InvalidActiveXStateException("I_InfoPC", AxHost.ActiveXInvokeKind.MethodInvoke);
 			}
-			System.String ret; 
-    
-			ret = (System.String)ocx.I_InfoPC(info);
-			return ret;
+			return ocx.I_InfoPC(info);
 		}
     
 		/// <summary>
@@ -371,10 +305,7 @@ namespace AxktutlLib
 			{
 				throw new AxHost.InvalidActiveXStateException("I_CSFR", AxHost.ActiveXInvokeKind.MethodInvoke);
 			}
-			System.String ret; 
-    
-			ret = (System.String)ocx.I_CSFR(info, info1, p1, p2);
-			return ret;
+			return ocx.I_CSFR(info, info1, p1, p2);
 		}
     
 		public virtual System.String I_CSFU(System.String info, System.String info1, System.String p1, System.String p2) 
@@ -383,10 +314,7 @@ namespace AxktutlLib
 			{
 				throw new AxHost.InvalidActiveXStateException("I_CSFU", AxHost.ActiveXInvokeKind.MethodInvoke);
 			}
-			System.String ret; 
-    
-			ret = (System.String)ocx.I_CSFU(info, info1, p1, p2);
-			return ret;
+			return ocx.I_CSFU(info, info1, p1, p2);
 		}
     
 		/// <summary>
@@ -399,10 +327,7 @@ namespace AxktutlLib
 			{
 				throw new AxHost.InvalidActiveXStateException("I_Validazione", AxHost.ActiveXInvokeKind.MethodInvoke);
 			}
-			System.Int32 ret; 
-    
-			ret = (System.Int32)ocx.I_Validazione(pwd, infoPC, anno, mese);
-			return ret;
+			return ocx.I_Validazione(pwd, infoPC, anno, mese);
 		}
     
 		/// <summary>
@@ -414,10 +339,7 @@ namespace AxktutlLib
 			{
 				throw new AxHost.InvalidActiveXStateException("I_AMP", AxHost.ActiveXInvokeKind.MethodInvoke);
 			}
-			System.String ret; 
-    
-			ret = (System.String)ocx.I_AMP(pwd);
-			return ret;
+			return ocx.I_AMP(pwd);
 		}
     
 		/// <summary>Create the event multi-caster object</summary>
