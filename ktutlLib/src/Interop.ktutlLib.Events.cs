@@ -40,7 +40,7 @@ namespace ktutlLib {
         // Dispose calls this method by the name Finalize, which C# warns about.
 #pragma warning disable 0465
         public void Finalize() {
-            if ((m_ConnectionPoint == null)) {
+            if (m_ConnectionPoint == null) {
                 return;
             }
             // Init creates the helper list right after it sets the connection point.

@@ -44,12 +44,12 @@ namespace ktutlLib {
             // This identifies the event source interface the control offers. Guid(byte[]) reads
             // its first three fields little-endian, so these bytes are not in the order of the
             // usual string form. Edit them only by copying from a Guid, never by hand.
-            System.Guid tmp = new System.Guid(new byte[] { 0xE9, 0xC7, 0, 0xfd, 0x90, 8, 0xaf, 0x42, 0xbe, 0x5e, 0x95, 0xc6, 0x2a, 0xfc, 0x6b, 0x24 });
+            System.Guid eventsInterfaceId = new System.Guid(new byte[] { 0xE9, 0xC7, 0, 0xfd, 0x90, 8, 0xaf, 0x42, 0xbe, 0x5e, 0x95, 0xc6, 0x2a, 0xfc, 0x6b, 0x24 });
             // FindConnectionPoint takes the identifier by ref, so it needs a local rather than a
             // field or literal. It reports a missing connection point as an exception. In that
             // case Init stops here and the helper list is never created.
-            m_ConnectionPointContainer.FindConnectionPoint(ref tmp, out connectionPoint);
-            m_ConnectionPoint = ((System.Runtime.InteropServices.ComTypes.IConnectionPoint)(connectionPoint));
+            m_ConnectionPointContainer.FindConnectionPoint(ref eventsInterfaceId, out connectionPoint);
+            m_ConnectionPoint = connectionPoint;
             // The helper list is created last. A failed lookup therefore leaves it null rather
             // than leaving an empty list next to a missing connection point.
             m_aEventSinkHelpers = new System.Collections.ArrayList();
